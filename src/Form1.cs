@@ -26,6 +26,7 @@ namespace NET_Detector
         private void update_versions(bool createLog, String filename)
         {
             link_install3_5_sp1.Visible = true;
+            link_install4_0.Visible = true;
 
             // Start from the not-installed state; only a matching entry below turns a label green.
             lbl_2_0.ForeColor = Color.Red;
