@@ -207,7 +207,7 @@ namespace NET_Detector
             this.link_install3_5_sp1.TabIndex = 13;
             this.link_install3_5_sp1.TabStop = true;
             this.link_install3_5_sp1.Text = "Install .NET Framework 3.5 Service Pack 1 (SP1)";
-            this.link_install3_5_sp1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.link_install3_5_sp1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_install3_5_sp1_LinkClicked);
             // 
             // label1
             // 

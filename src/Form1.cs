@@ -164,7 +164,7 @@ namespace NET_Detector
             update_versions(false, "");
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void link_install3_5_sp1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Opens the 3.5 SP1 download page with the shell's default handler for the address.
             Process.Start("http://www.microsoft.com/downloads/details.aspx?FamilyID=ab99342f-5d1a-413d-8319-81da479ab0d7&displaylang=en");
